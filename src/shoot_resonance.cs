@@ -25,8 +25,7 @@ public class shoot_resonance : MonoBehaviour
             blood_overlay.SetActive(true);
             muzzle_flash.SetActive(true);
             muzzle_sfx.SetActive(true);
-            // Each click starts new timers without stopping earlier ones, so an earlier click's
-            // timer can hide objects a later click showed.
+            StopAllCoroutines();
             StartCoroutine("Wait");
             StartCoroutine("Wait_Flash");
             StartCoroutine("Wait_SFX");

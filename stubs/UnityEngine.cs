@@ -50,6 +50,8 @@ public class MonoBehaviour
         if (coroutine.MoveNext()) coroutines.Add(coroutine);
     }
 
+    public void StopAllCoroutines() => coroutines.Clear();
+
     public void RunCoroutines()
     {
         foreach (var coroutine in coroutines.ToArray())
